@@ -45,8 +45,7 @@ namespace exerc_abstracao22
         {
             // Base and height are treated as the two legs meeting at the right angle, so the
             // hypotenuse is the square root of the sum of their squares.
-            double h = Math.Sqrt(Math.Pow(Base, 2) + Math.Pow(Altura, 2));
-            return h;
+            return Math.Sqrt(Math.Pow(Base, 2) + Math.Pow(Altura, 2));
         }
     }
     public class Retangulo : FormaGeométrica
